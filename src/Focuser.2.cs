@@ -7,6 +7,21 @@ namespace RalriFen
 {
     public partial class Focuser : Form
     {
+        private uint[] SetPoint = new uint[8];
+        private uint[] SetPoint2 = new uint[8];
+        private string[] spButtonText = new string[8];
+        private string[] spButtonText2 = new string[8];
+        private uint Position;
+        private uint Position2;
+        private bool IsMoving;
+        private bool IsMoving2;
+        private bool IsFull;
+        private bool NoValidFocusers;
+        private int Speed;
+        private float Temperature;
+        private short TemperatureRaw;
+        private string SerialRxString;
+
         private void FindSerialPorts()
         {
             // Clear combo
@@ -420,6 +435,12 @@ namespace RalriFen
             }
         }
 
+        private void GotoText1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                Goto1_Click(sender, e);
+        }
+
         private void Goto2_Click(object sender, EventArgs e)
         {
             int NewPosition = 0;
@@ -447,6 +468,12 @@ namespace RalriFen
                     TransmitString(":2FG#");
                 }
             }
+        }
+
+        private void GotoText2_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                Goto2_Click(sender, e);
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -529,6 +556,11 @@ namespace RalriFen
             TransmitString(":SP0000#");
         }
 
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            TransmitString(":2SP0000#");
+        }
+
         private void Button_tn_Click(object sender, EventArgs e)
         {
             JogButton(-1);
@@ -547,6 +579,46 @@ namespace RalriFen
         private void button_ln_Click(object sender, EventArgs e)
         {
             JogButton(-1000);
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            JogButton2(1000);
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            JogButton2(100);
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            JogButton2(10);
+        }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            JogButton2(1);
+        }
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            JogButton2(-1);
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            JogButton2(-10);
+        }
+
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            JogButton2(-100);
+        }
+
+        private void Button11_Click(object sender, EventArgs e)
+        {
+            JogButton2(-1000);
         }
 
         private void LightSliderBar_Scroll(object sender, EventArgs e)
@@ -927,6 +999,14 @@ namespace RalriFen
         {
         }
 
+        private void NumericUpDown6_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void NumericUpDown7_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
         private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
         {
             TransmitString(":PR" + Convert.ToByte(NumericUpDown1.Value).ToString("X2") + "#");
@@ -997,6 +1077,36 @@ namespace RalriFen
         {
             if (RadioButton11.Checked)
                 TransmitString(":2SD04#");
+        }
+
+        private void RadioButton10_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RadioButton10.Checked)
+                TransmitString(":2SD08#");
+        }
+
+        private void RadioButton9_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RadioButton9.Checked)
+                TransmitString(":2SD10#");
+        }
+
+        private void RadioButton8_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RadioButton8.Checked)
+                TransmitString(":2SD20#");
+        }
+
+        private void RadioButton13_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RadioButton13.Checked)
+                TransmitString(":2SH#");
+        }
+
+        private void RadioButton14_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RadioButton14.Checked)
+                TransmitString(":2SF#");
         }
     }
 }

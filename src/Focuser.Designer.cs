@@ -914,5 +914,210 @@ namespace RalriFen
         }
 
         internal virtual System.Windows.Forms.CheckBox StoreButton { get; set; }
+
+        private System.Windows.Forms.TrackBar _LightSliderBar;
+
+        internal virtual System.Windows.Forms.TrackBar LightSliderBar
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _LightSliderBar;
+            }
+
+            [DebuggerNonUserCode()]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = LightSliderBar_Scroll;
+                if (_LightSliderBar != null)
+                {
+                    _LightSliderBar.Scroll -= obj;
+                }
+
+                _LightSliderBar = value;
+                if (_LightSliderBar != null)
+                {
+                    _LightSliderBar.Scroll += obj;
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _HelpButton1;
+
+        private System.Windows.Forms.Button HelpButton1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _HelpButton1;
+            }
+
+            [DebuggerNonUserCode()]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = Help_Clicked;
+                if (_HelpButton1 != null)
+                {
+                    _HelpButton1.Click -= obj;
+                }
+
+                _HelpButton1 = value;
+                if (_HelpButton1 != null)
+                {
+                    _HelpButton1.Click += obj;
+                }
+            }
+        }
+
+        public Focuser()
+        {
+            InitializeComponent();
+        }
+
+        private static T Put<T>(Control parent, T control, string name, string text, int x, int y, int width = 75, int height = 23) where T : Control
+        {
+            control.Name = name;
+            control.Text = text;
+            control.SetBounds(x, y, width, height);
+            parent.Controls.Add(control);
+            return control;
+        }
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            timer1 = new System.Windows.Forms.Timer() { Interval = 1000 };
+            SelectedSerial = new SerialPort() { ReadTimeout = 500 };
+            OpenFileDialog = new OpenFileDialog();
+            SaveFileDialog = new SaveFileDialog();
+            Text = "RalriFen Focuser";
+            ClientSize = new System.Drawing.Size(780, 500);
+            TabControl1 = Put(this, new TabControl(), "TabControl1", "", 0, 0, 780, 500);
+            TabControl1.Dock = DockStyle.Fill;
+            TabPage1 = Put(TabControl1, new TabPage(), "TabPage1", "Focusers", 0, 0, 772, 474);
+            TabPage2 = Put(TabControl1, new TabPage(), "TabPage2", "Settings", 0, 0, 772, 474);
+
+            // TabPage1: focuser 1 on the left, focuser 2 on the right, the connection below
+            Put(TabPage1, Label1 = new Label(), "Label1", "Focuser 1", 10, 10, 150);
+            Put(TabPage1, Label5 = new Label(), "Label5", "Position", 10, 38, 65);
+            Put(TabPage1, TextBox1 = new TextBox(), "TextBox1", "NO DATA", 80, 35, 100).ReadOnly = true;
+            Put(TabPage1, TableLayoutPanel3 = new TableLayoutPanel() { ColumnCount = 4 }, "TableLayoutPanel3", "", 10, 65, 330, 60);
+            Put(TableLayoutPanel3, button_lp = new Button(), "button_lp", "+1000", 0, 0);
+            Put(TableLayoutPanel3, button_mp = new Button(), "button_mp", "+100", 0, 0);
+            Put(TableLayoutPanel3, button_sp = new Button(), "button_sp", "+10", 0, 0);
+            Put(TableLayoutPanel3, Button_tp = new Button(), "Button_tp", "+1", 0, 0);
+            Put(TableLayoutPanel3, Button_tn = new Button(), "Button_tn", "-1", 0, 0);
+            Put(TableLayoutPanel3, button_sn = new Button(), "button_sn", "-10", 0, 0);
+            Put(TableLayoutPanel3, button_mn = new Button(), "button_mn", "-100", 0, 0);
+            Put(TableLayoutPanel3, button_ln = new Button(), "button_ln", "-1000", 0, 0);
+            Put(TabPage1, GotoText1 = new TextBox(), "GotoText1", "", 10, 135, 100);
+            Put(TabPage1, Goto1 = new Button(), "Goto1", "Go to", 115, 133);
+            Put(TabPage1, button_zero = new Button(), "button_zero", "Zero", 200, 133);
+            Put(TabPage1, TableLayoutPanel4 = new TableLayoutPanel() { ColumnCount = 4 }, "TableLayoutPanel4", "", 10, 165, 330, 60);
+            Put(TableLayoutPanel4, SetPoint1Btn = new Button(), "SetPoint1Btn", "SP1", 0, 0);
+            Put(TableLayoutPanel4, SetPoint2Btn = new Button(), "SetPoint2Btn", "SP2", 0, 0);
+            Put(TableLayoutPanel4, SetPoint3Btn = new Button(), "SetPoint3Btn", "SP3", 0, 0);
+            Put(TableLayoutPanel4, SetPoint4Btn = new Button(), "SetPoint4Btn", "SP4", 0, 0);
+            Put(TableLayoutPanel4, SetPoint5Btn = new Button(), "SetPoint5Btn", "SP5", 0, 0);
+            Put(TableLayoutPanel4, SetPoint6Btn = new Button(), "SetPoint6Btn", "SP6", 0, 0);
+            Put(TableLayoutPanel4, SetPoint7Btn = new Button(), "SetPoint7Btn", "SP7", 0, 0);
+            Put(TableLayoutPanel4, SetPoint8Btn = new Button(), "SetPoint8Btn", "SP8", 0, 0);
+            Put(TabPage1, StoreButton = new CheckBox(), "StoreButton", "STORE", 10, 230);
+
+            Put(TabPage1, Label15 = new Label(), "Label15", "Focuser 2", 390, 10, 150);
+            Put(TabPage1, Label16 = new Label(), "Label16", "Position", 390, 38, 65);
+            Put(TabPage1, TextBox2 = new TextBox(), "TextBox2", "NO DATA", 460, 35, 100).ReadOnly = true;
+            Put(TabPage1, TableLayoutPanel5 = new TableLayoutPanel() { ColumnCount = 4 }, "TableLayoutPanel5", "", 390, 65, 330, 60);
+            Put(TableLayoutPanel5, Button4 = new Button(), "Button4", "+1000", 0, 0);
+            Put(TableLayoutPanel5, Button5 = new Button(), "Button5", "+100", 0, 0);
+            Put(TableLayoutPanel5, Button6 = new Button(), "Button6", "+10", 0, 0);
+            Put(TableLayoutPanel5, Button7 = new Button(), "Button7", "+1", 0, 0);
+            Put(TableLayoutPanel5, Button8 = new Button(), "Button8", "-1", 0, 0);
+            Put(TableLayoutPanel5, Button9 = new Button(), "Button9", "-10", 0, 0);
+            Put(TableLayoutPanel5, Button10 = new Button(), "Button10", "-100", 0, 0);
+            Put(TableLayoutPanel5, Button11 = new Button(), "Button11", "-1000", 0, 0);
+            Put(TabPage1, GotoText2 = new TextBox(), "GotoText2", "", 390, 135, 100);
+            Put(TabPage1, Goto2 = new Button(), "Goto2", "Go to", 495, 133);
+            Put(TabPage1, Button2 = new Button(), "Button2", "Zero", 580, 133);
+            Put(TabPage1, TableLayoutPanel6 = new TableLayoutPanel() { ColumnCount = 4 }, "TableLayoutPanel6", "", 390, 165, 330, 60);
+            Put(TableLayoutPanel6, Button20 = new Button(), "Button20", "SP1", 0, 0);
+            Put(TableLayoutPanel6, Button19 = new Button(), "Button19", "SP2", 0, 0);
+            Put(TableLayoutPanel6, Button18 = new Button(), "Button18", "SP3", 0, 0);
+            Put(TableLayoutPanel6, Button17 = new Button(), "Button17", "SP4", 0, 0);
+            Put(TableLayoutPanel6, Button15 = new Button(), "Button15", "SP5", 0, 0);
+            Put(TableLayoutPanel6, Button14 = new Button(), "Button14", "SP6", 0, 0);
+            Put(TableLayoutPanel6, Button13 = new Button(), "Button13", "SP7", 0, 0);
+            Put(TableLayoutPanel6, Button12 = new Button(), "Button12", "SP8", 0, 0);
+            Put(TabPage1, StoreButton2 = new CheckBox(), "StoreButton2", "STORE", 390, 230);
+
+            Put(TabPage1, GroupBox1 = new GroupBox(), "GroupBox1", "Connection", 10, 270, 370, 95);
+            Put(GroupBox1, SerialListBox = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList }, "SerialListBox", "", 10, 25, 150);
+            Put(GroupBox1, RefreshButton = new Button(), "RefreshButton", "Refresh", 170, 23);
+            Put(GroupBox1, connect_button = new Button(), "connect_button", "CONNECT", 255, 23, 100);
+            Put(GroupBox1, Label17 = new Label(), "Label17", "Temperature", 10, 63, 85);
+            Put(GroupBox1, TempText = new TextBox(), "TempText", "NO DATA", 100, 60, 100).ReadOnly = true;
+            Put(TabPage1, Panel7 = new Panel(), "Panel7", "", 390, 278, 370, 50);
+            Put(Panel7, StopButton = new Button() { Enabled = false, BackColor = System.Drawing.Color.DarkRed, ForeColor = System.Drawing.Color.White }, "StopButton", "STOP", 0, 0, 100, 40);
+            Put(Panel7, ghostBox1 = new CheckBox(), "ghostBox1", "Ghost", 115, 8, 70);
+            Put(Panel7, topBox1 = new CheckBox(), "topBox1", "On top", 190, 8, 75);
+            Put(Panel7, HelpButton1 = new Button(), "HelpButton1", "Help", 275, 8);
+            Put(TabPage1, Panel8 = new Panel(), "Panel8", "", 390, 335, 40, 40);
+            Put(Panel8, PictureBox2 = new PictureBox(), "PictureBox2", "", 0, 0, 40, 40);
+
+            // TabPage2: speed and step mode of both focusers, set point file, lights and terminal
+            Put(TabPage2, Label2 = new Label(), "Label2", "Focuser 1 speed", 10, 10, 200);
+            Put(TabPage2, Panel1 = new Panel(), "Panel1", "", 10, 30, 300, 25);
+            Put(Panel1, RadioButton1 = new RadioButton(), "RadioButton1", "2", 0, 0, 55);
+            Put(Panel1, RadioButton2 = new RadioButton(), "RadioButton2", "4", 60, 0, 55);
+            Put(Panel1, RadioButton5 = new RadioButton(), "RadioButton5", "8", 120, 0, 55);
+            Put(Panel1, RadioButton6 = new RadioButton(), "RadioButton6", "16", 180, 0, 55);
+            Put(Panel1, RadioButton7 = new RadioButton(), "RadioButton7", "32", 240, 0, 55);
+            Put(TabPage2, Label4 = new Label(), "Label4", "Focuser 1 step mode", 10, 65, 200);
+            Put(TabPage2, Panel2 = new Panel(), "Panel2", "", 10, 85, 300, 25);
+            Put(Panel2, RadioButton3 = new RadioButton(), "RadioButton3", "Half", 0, 0, 60);
+            Put(Panel2, RadioButton4 = new RadioButton(), "RadioButton4", "Full", 60, 0, 60);
+            Put(TabPage2, Label11 = new Label(), "Label11", "Focuser 2 speed", 10, 120, 200);
+            Put(TabPage2, Panel4 = new Panel(), "Panel4", "", 10, 140, 300, 25);
+            Put(Panel4, RadioButton12 = new RadioButton(), "RadioButton12", "2", 0, 0, 55);
+            Put(Panel4, RadioButton11 = new RadioButton(), "RadioButton11", "4", 60, 0, 55);
+            Put(Panel4, RadioButton10 = new RadioButton(), "RadioButton10", "8", 120, 0, 55);
+            Put(Panel4, RadioButton9 = new RadioButton(), "RadioButton9", "16", 180, 0, 55);
+            Put(Panel4, RadioButton8 = new RadioButton(), "RadioButton8", "32", 240, 0, 55);
+            Put(TabPage2, Label12 = new Label(), "Label12", "Focuser 2 step mode", 10, 175, 200);
+            Put(TabPage2, Panel5 = new Panel(), "Panel5", "", 10, 195, 300, 25);
+            Put(Panel5, RadioButton13 = new RadioButton(), "RadioButton13", "Half", 0, 0, 60);
+            Put(Panel5, RadioButton14 = new RadioButton(), "RadioButton14", "Full", 60, 0, 60);
+            Put(TabPage2, Label14 = new Label(), "Label14", "Spare (no command)", 10, 235, 200);
+            Put(TabPage2, Panel9 = new Panel(), "Panel9", "", 10, 255, 135, 25);
+            Put(Panel9, NumericUpDown4 = new NumericUpDown(), "NumericUpDown4", "", 0, 0, 60);
+            Put(Panel9, NumericUpDown5 = new NumericUpDown(), "NumericUpDown5", "", 70, 0, 60);
+            Put(TabPage2, Panel3 = new Panel(), "Panel3", "", 150, 255, 65, 25);
+            Put(Panel3, NumericUpDown6 = new NumericUpDown(), "NumericUpDown6", "", 0, 0, 60);
+            Put(TabPage2, Panel6 = new Panel(), "Panel6", "", 220, 255, 65, 25);
+            Put(Panel6, NumericUpDown7 = new NumericUpDown(), "NumericUpDown7", "", 0, 0, 60);
+            Put(TabPage2, Label10 = new Label(), "Label10", "Set points file", 10, 300, 200);
+            Put(TabPage2, TableLayoutPanel2 = new TableLayoutPanel() { ColumnCount = 2 }, "TableLayoutPanel2", "", 10, 320, 170, 30);
+            Put(TableLayoutPanel2, Button3 = new Button(), "Button3", "Save", 0, 0);
+            Put(TableLayoutPanel2, Button16 = new Button(), "Button16", "Load", 0, 0);
+
+            Put(TabPage2, Label13 = new Label(), "Label13", "Lights", 400, 10, 200);
+            Put(TabPage2, Label3 = new Label(), "Label3", "Red", 400, 37, 65);
+            Put(TabPage2, NumericUpDown1 = new NumericUpDown() { Maximum = 255 }, "NumericUpDown1", "", 470, 35, 60);
+            Put(TabPage2, Label6 = new Label(), "Label6", "Green", 400, 67, 65);
+            Put(TabPage2, NumericUpDown2 = new NumericUpDown() { Maximum = 255 }, "NumericUpDown2", "", 470, 65, 60);
+            Put(TabPage2, Label9 = new Label(), "Label9", "Blue", 400, 97, 65);
+            Put(TabPage2, NumericUpDown3 = new NumericUpDown() { Maximum = 255 }, "NumericUpDown3", "", 470, 95, 60);
+            Put(TabPage2, Label7 = new Label(), "Label7", "Brightness", 400, 127, 65);
+            Put(TabPage2, LightSliderBar = new TrackBar() { Maximum = 255, TickFrequency = 16 }, "LightSliderBar", "", 470, 122, 290, 45);
+            Put(TabPage2, Label8 = new Label(), "Label8", "Terminal", 400, 183, 65);
+            Put(TabPage2, ParamBox = new TextBox(), "ParamBox", "", 470, 180, 200);
+            Put(TabPage2, Button1 = new Button(), "Button1", "Send", 680, 179);
+            Put(TabPage2, SerialDataBox = new TextBox() { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical }, "SerialDataBox", "", 400, 210, 360, 250);
+
+            Load += Focuser_Load;
+            FormClosing += Focuser_Close;
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace RalriFen
 
     #region " Windows Form Designer generated code "
 
+        private System.Windows.Forms.Button _SetPoint7Btn;
         private System.Windows.Forms.Button SetPoint7Btn
         {
             [DebuggerNonUserCode()]
@@ -29,6 +30,7 @@ namespace RalriFen
                     _SetPoint7Btn.Click += SetPoint7Btn_Click;
             }
         }
+        private System.Windows.Forms.Button _button_lp;
         private System.Windows.Forms.Button button_lp
         {
             [DebuggerNonUserCode()]
@@ -44,6 +46,7 @@ namespace RalriFen
                     _button_lp.Click += button_lp_Click;
             }
         }
+        private System.Windows.Forms.Button _SetPoint6Btn;
         private System.Windows.Forms.Button SetPoint6Btn
         {
             [DebuggerNonUserCode()]
@@ -59,6 +62,7 @@ namespace RalriFen
                     _SetPoint6Btn.Click += SetPoint6Btn_Click;
             }
         }
+        private System.Windows.Forms.Button _Goto1;
         private System.Windows.Forms.Button Goto1
         {
             [DebuggerNonUserCode()]
@@ -74,6 +78,7 @@ namespace RalriFen
                     _Goto1.Click += Goto1_Click;
             }
         }
+        private System.Windows.Forms.Button _SetPoint5Btn;
         private System.Windows.Forms.Button SetPoint5Btn
         {
             [DebuggerNonUserCode()]
@@ -89,6 +94,7 @@ namespace RalriFen
                     _SetPoint5Btn.Click += SetPoint5Btn_Click;
             }
         }
+        private System.Windows.Forms.Button _button_mp;
         private System.Windows.Forms.Button button_mp
         {
             [DebuggerNonUserCode()]
@@ -104,6 +110,7 @@ namespace RalriFen
                     _button_mp.Click += button_mp_Click;
             }
         }
+        private System.Windows.Forms.Button _SetPoint4Btn;
         private System.Windows.Forms.Button SetPoint4Btn
         {
             [DebuggerNonUserCode()]
@@ -119,6 +126,7 @@ namespace RalriFen
                     _SetPoint4Btn.Click += SetPoint4Btn_Click;
             }
         }
+        private System.Windows.Forms.TextBox _GotoText1;
         private System.Windows.Forms.TextBox GotoText1
         {
             [DebuggerNonUserCode()]
@@ -134,6 +142,7 @@ namespace RalriFen
                     _GotoText1.KeyDown += GotoText1_KeyDown;
             }
         }
+        private System.Windows.Forms.Button _SetPoint3Btn;
         private System.Windows.Forms.Button SetPoint3Btn
         {
             [DebuggerNonUserCode()]
@@ -149,6 +158,7 @@ namespace RalriFen
                     _SetPoint3Btn.Click += SetPoint3Btn_Click;
             }
         }
+        private System.Windows.Forms.TextBox _TextBox1;
         private System.Windows.Forms.TextBox TextBox1
         {
             [DebuggerNonUserCode()]
@@ -160,6 +170,7 @@ namespace RalriFen
                 _TextBox1 = value;
             }
         }
+        private System.Windows.Forms.Button _SetPoint2Btn;
         private System.Windows.Forms.Button SetPoint2Btn
         {
             [DebuggerNonUserCode()]
@@ -175,6 +186,7 @@ namespace RalriFen
                     _SetPoint2Btn.Click += SetPoint2Btn_Click;
             }
         }
+        private System.Windows.Forms.Button _button_sp;
         private System.Windows.Forms.Button button_sp
         {
             [DebuggerNonUserCode()]
@@ -190,6 +202,7 @@ namespace RalriFen
                     _button_sp.Click += button_sp_Click;
             }
         }
+        private System.Windows.Forms.Button _SetPoint1Btn;
         private System.Windows.Forms.Button SetPoint1Btn
         {
             [DebuggerNonUserCode()]
@@ -205,6 +218,7 @@ namespace RalriFen
                     _SetPoint1Btn.Click += SetPoint1Btn_Click;
             }
         }
+        private System.Windows.Forms.Button _button_zero;
         private System.Windows.Forms.Button button_zero
         {
             [DebuggerNonUserCode()]
@@ -220,6 +234,7 @@ namespace RalriFen
                     _button_zero.Click += button_zero_Click;
             }
         }
+        private System.Windows.Forms.Button _button_ln;
         private System.Windows.Forms.Button button_ln
         {
             [DebuggerNonUserCode()]
@@ -235,6 +250,7 @@ namespace RalriFen
                     _button_ln.Click += button_ln_Click;
             }
         }
+        private System.Windows.Forms.Button _Button_tp;
         private System.Windows.Forms.Button Button_tp
         {
             [DebuggerNonUserCode()]
@@ -250,6 +266,7 @@ namespace RalriFen
                     _Button_tp.Click += Button_tp_Click;
             }
         }
+        private System.Windows.Forms.Button _button_mn;
         private System.Windows.Forms.Button button_mn
         {
             [DebuggerNonUserCode()]
@@ -265,6 +282,7 @@ namespace RalriFen
                     _button_mn.Click += button_mn_Click;
             }
         }
+        private System.Windows.Forms.Button _button_sn;
         private System.Windows.Forms.Button button_sn
         {
             [DebuggerNonUserCode()]
@@ -280,6 +298,7 @@ namespace RalriFen
                     _button_sn.Click += button_sn_Click;
             }
         }
+        private System.Windows.Forms.Button _Button_tn;
         private System.Windows.Forms.Button Button_tn
         {
             [DebuggerNonUserCode()]
@@ -295,6 +314,7 @@ namespace RalriFen
                     _Button_tn.Click += Button_tn_Click;
             }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown4;
         internal virtual System.Windows.Forms.NumericUpDown NumericUpDown4
         {
             [DebuggerNonUserCode()]
@@ -306,6 +326,7 @@ namespace RalriFen
                 _NumericUpDown4 = value;
             }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown5;
         internal virtual System.Windows.Forms.NumericUpDown NumericUpDown5
         {
             [DebuggerNonUserCode()]
@@ -321,6 +342,7 @@ namespace RalriFen
                     _NumericUpDown5.ValueChanged += NumericUpDown5_ValueChanged;
             }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown6;
         internal virtual System.Windows.Forms.NumericUpDown NumericUpDown6
         {
             [DebuggerNonUserCode()]
@@ -336,6 +358,7 @@ namespace RalriFen
                     _NumericUpDown6.ValueChanged += NumericUpDown6_ValueChanged;
             }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown7;
         internal virtual System.Windows.Forms.NumericUpDown NumericUpDown7
         {
             [DebuggerNonUserCode()]
@@ -351,6 +374,7 @@ namespace RalriFen
                     _NumericUpDown7.ValueChanged += NumericUpDown7_ValueChanged;
             }
         }
+        private System.Windows.Forms.Label _Label15;
         internal virtual System.Windows.Forms.Label Label15
         {
             [DebuggerNonUserCode()]
@@ -362,6 +386,7 @@ namespace RalriFen
                 _Label15 = value;
             }
         }
+        private System.Windows.Forms.Label _Label16;
         internal virtual System.Windows.Forms.Label Label16
         {
             [DebuggerNonUserCode()]
@@ -373,6 +398,7 @@ namespace RalriFen
                 _Label16 = value;
             }
         }
+        private System.Windows.Forms.PictureBox _PictureBox2;
         internal virtual System.Windows.Forms.PictureBox PictureBox2
         {
             [DebuggerNonUserCode()]
@@ -385,6 +411,7 @@ namespace RalriFen
             }
         }
 
+        private System.Windows.Forms.Panel _Panel8;
         internal virtual System.Windows.Forms.Panel Panel8
         {
             [DebuggerNonUserCode()]
@@ -396,6 +423,7 @@ namespace RalriFen
                 _Panel8 = value;
             }
         }
+        private System.Windows.Forms.Button _RefreshButton;
         private System.Windows.Forms.Button RefreshButton
         {
             [DebuggerNonUserCode()]
@@ -411,6 +439,7 @@ namespace RalriFen
                     _RefreshButton.Click += RefreshButton_Click;
             }
         }
+        private System.Windows.Forms.Label _Label17;
         internal virtual System.Windows.Forms.Label Label17
         {
             [DebuggerNonUserCode()]
@@ -422,6 +451,7 @@ namespace RalriFen
                 _Label17 = value;
             }
         }
+        private System.Windows.Forms.Panel _Panel9;
         internal virtual System.Windows.Forms.Panel Panel9
         {
             [DebuggerNonUserCode()]
@@ -433,6 +463,7 @@ namespace RalriFen
                 _Panel9 = value;
             }
         }
+        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel5;
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel5
         {
             [DebuggerNonUserCode()]
@@ -444,6 +475,7 @@ namespace RalriFen
                 _TableLayoutPanel5 = value;
             }
         }
+        private System.Windows.Forms.Button _Goto2;
         private System.Windows.Forms.Button Goto2
         {
             [DebuggerNonUserCode()]
@@ -459,6 +491,7 @@ namespace RalriFen
                     _Goto2.Click += Goto2_Click;
             }
         }
+        private System.Windows.Forms.TextBox _GotoText2;
         private System.Windows.Forms.TextBox GotoText2
         {
             [DebuggerNonUserCode()]
@@ -474,6 +507,7 @@ namespace RalriFen
                     _GotoText2.KeyDown += GotoText2_KeyDown;
             }
         }
+        private System.Windows.Forms.TextBox _TextBox2;
         private System.Windows.Forms.TextBox TextBox2
         {
             [DebuggerNonUserCode()]
@@ -485,6 +519,7 @@ namespace RalriFen
                 _TextBox2 = value;
             }
         }
+        private System.Windows.Forms.GroupBox _GroupBox1;
         internal virtual System.Windows.Forms.GroupBox GroupBox1
         {
             [DebuggerNonUserCode()]
@@ -496,6 +531,7 @@ namespace RalriFen
                 _GroupBox1 = value;
             }
         }
+        private System.Windows.Forms.Button _Button2;
         private System.Windows.Forms.Button Button2
         {
             [DebuggerNonUserCode()]
@@ -512,6 +548,7 @@ namespace RalriFen
             }
         }
 
+        private System.Windows.Forms.Button _Button7;
         private System.Windows.Forms.Button Button7
         {
             [DebuggerNonUserCode()]
@@ -527,6 +564,7 @@ namespace RalriFen
                     _Button7.Click += Button7_Click;
             }
         }
+        private System.Windows.Forms.Button _Button9;
         private System.Windows.Forms.Button Button9
         {
             [DebuggerNonUserCode()]
@@ -542,6 +580,7 @@ namespace RalriFen
                     _Button9.Click += Button9_Click;
             }
         }
+        private System.Windows.Forms.Button _Button10;
         private System.Windows.Forms.Button Button10
         {
             [DebuggerNonUserCode()]
@@ -557,6 +596,7 @@ namespace RalriFen
                     _Button10.Click += Button10_Click;
             }
         }
+        private System.Windows.Forms.Button _Button11;
         private System.Windows.Forms.Button Button11
         {
             [DebuggerNonUserCode()]
@@ -572,6 +612,7 @@ namespace RalriFen
                     _Button11.Click += Button11_Click;
             }
         }
+        private System.Windows.Forms.Button _Button6;
         private System.Windows.Forms.Button Button6
         {
             [DebuggerNonUserCode()]
@@ -590,6 +631,7 @@ namespace RalriFen
 
 
 
+        private System.Windows.Forms.Button _Button8;
         private System.Windows.Forms.Button Button8
         {
             [DebuggerNonUserCode()]
@@ -605,6 +647,7 @@ namespace RalriFen
                     _Button8.Click += Button8_Click;
             }
         }
+        private System.Windows.Forms.Button _Button5;
         private System.Windows.Forms.Button Button5
         {
             [DebuggerNonUserCode()]
@@ -620,6 +663,7 @@ namespace RalriFen
                     _Button5.Click += Button5_Click;
             }
         }
+        private System.Windows.Forms.Button _Button4;
         private System.Windows.Forms.Button Button4
         {
             [DebuggerNonUserCode()]
@@ -635,6 +679,7 @@ namespace RalriFen
                     _Button4.Click += Button4_Click;
             }
         }
+        private System.Windows.Forms.CheckBox _StoreButton2;
         internal virtual System.Windows.Forms.CheckBox StoreButton2
         {
             [DebuggerNonUserCode()]
@@ -646,6 +691,7 @@ namespace RalriFen
                 _StoreButton2 = value;
             }
         }
+        private System.Windows.Forms.Button _Button12;
         private System.Windows.Forms.Button Button12
         {
             [DebuggerNonUserCode()]
@@ -661,6 +707,7 @@ namespace RalriFen
                     _Button12.Click += Button12_Click;
             }
         }
+        private System.Windows.Forms.Button _Button20;
         private System.Windows.Forms.Button Button20
         {
             [DebuggerNonUserCode()]
@@ -676,6 +723,7 @@ namespace RalriFen
                     _Button20.Click += Button20_Click;
             }
         }
+        private System.Windows.Forms.Button _Button13;
         private System.Windows.Forms.Button Button13
         {
             [DebuggerNonUserCode()]
@@ -691,6 +739,7 @@ namespace RalriFen
                     _Button13.Click += Button13_Click;
             }
         }
+        private System.Windows.Forms.Button _Button19;
         private System.Windows.Forms.Button Button19
         {
             [DebuggerNonUserCode()]
@@ -706,6 +755,7 @@ namespace RalriFen
                     _Button19.Click += Button19_Click;
             }
         }
+        private System.Windows.Forms.Button _Button14;
         private System.Windows.Forms.Button Button14
         {
             [DebuggerNonUserCode()]
@@ -721,6 +771,7 @@ namespace RalriFen
                     _Button14.Click += Button14_Click;
             }
         }
+        private System.Windows.Forms.Button _Button18;
         private System.Windows.Forms.Button Button18
         {
             [DebuggerNonUserCode()]
@@ -736,6 +787,7 @@ namespace RalriFen
                     _Button18.Click += Button18_Click;
             }
         }
+        private System.Windows.Forms.Button _Button15;
         private System.Windows.Forms.Button Button15
         {
             [DebuggerNonUserCode()]
@@ -751,6 +803,7 @@ namespace RalriFen
                     _Button15.Click += Button15_Click;
             }
         }
+        private System.Windows.Forms.Button _Button17;
         private System.Windows.Forms.Button Button17
         {
             [DebuggerNonUserCode()]
