@@ -1,13 +1,20 @@
 /* Stand-in helper, not part of RalriFen: an LD_PRELOAD library that lets Mono's
  * SerialPort open a pseudo-terminal. Mono sets the modem lines (DTR, RTS) with
  * TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC, which a pty refuses with ENOTTY; here
- * those four calls succeed instead. Real serial ports answer them and are
- * unaffected.  Build: gcc -shared -fPIC -o stubs/ptyioctl.so stubs/ptyioctl.c -ldl */
+ * those four calls succeed instead. A pty also hands a write to the other end
+ * only when that end reads it, so tcflush(TCOFLUSH), which the program calls
+ * before each write, would drop the bytes of the write before; on a pty it
+ * does nothing here, as on a serial line whose bytes are already on the wire.
+ * Real serial ports are unaffected.
+ * Build: gcc -shared -fPIC -o stubs/ptyioctl.so stubs/ptyioctl.c -ldl */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
+#include <string.h>
 #include <sys/ioctl.h>
+#include <termios.h>
+#include <unistd.h>
 
 int ioctl(int fd, unsigned long request, ...)
 {
@@ -29,4 +36,16 @@ int ioctl(int fd, unsigned long request, ...)
         return 0;
     }
     return result;
+}
+
+int tcflush(int fd, int queue)
+{
+    static int (*real_tcflush)(int, int);
+    char *name = ttyname(fd);
+
+    if (queue == TCOFLUSH && name && strncmp(name, "/dev/pts/", 9) == 0)
+        return 0;
+    if (!real_tcflush)
+        real_tcflush = (int (*)(int, int))dlsym(RTLD_NEXT, "tcflush");
+    return real_tcflush(fd, queue);
 }
