@@ -36,7 +36,7 @@ namespace RalriFen.Tests
         [Fact]
         public void Refresh_WithNoControllerAnsweringListsNothing()
         {
-            Silence(true);
+            Signal("STOP");
             Answering(() => Click("RefreshButton"));
             Assert.Equal(new[] { "No Valid Focus Controllers\r\nMake sure you have power applied to the Controller." }, Messages);
             Assert.Empty(Get<ComboBox>("SerialListBox").Items);
@@ -61,7 +61,7 @@ namespace RalriFen.Tests
         public void Poll_ControllerGoingSilentClosesThePort()
         {
             Connect();
-            Silence(true);
+            Signal("STOP");
             Assert.True(PumpUntil(() => Get<Button>("connect_button").Text == "CONNECT", 8000));
             Pump(1500);
             Assert.Equal("CONNECT", Get<Button>("connect_button").Text);

@@ -104,10 +104,10 @@ namespace RalriFen.Tests
             Assert.True(PumpUntil(() => Get<TextBox>("TempText").Text != "NO DATA"), "no poll after CONNECT");
         }
 
-        // Pauses (true) or resumes (false) the controller, so that it answers nothing meanwhile.
-        protected void Silence(bool paused)
+        // Sends the controller a signal: STOP pauses it, so that it answers nothing, CONT resumes it.
+        protected void Signal(string name)
         {
-            Process.Start("kill", (paused ? "-STOP " : "-CONT ") + controller.Id).WaitForExit();
+            Process.Start("kill", "-" + name + " " + controller.Id).WaitForExit();
         }
 
         // Does what a user does while act runs: reads and accepts each message box,
@@ -145,11 +145,11 @@ namespace RalriFen.Tests
 
         public void Dispose()
         {
-            Silence(false);
+            Signal("CONT");
             foreach (var form in Application.OpenForms.Cast<Form>().ToArray())
                 form.Close();
             Window.Dispose();
-            controller.Kill();
+            Signal("TERM");
             controller.WaitForExit();
         }
     }
