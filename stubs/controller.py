@@ -6,7 +6,9 @@ Mono's SerialPort.GetPortNames lists) and plays a controller with two focusers
 in the text protocol of ../shared/PLAN.md: commands ':...#', focuser 2 with a
 '2' after the colon, replies in hex ending with '#'. A focuser moves toward its
 target at --rate steps a second. Each command is printed on one line with the
-state after it. Mono needs stubs/ptyioctl.so preloaded to open the pty.
+state after it. A reply comes once the command and the reply would have
+crossed a serial line at --baud (10 bits a character). Mono needs
+stubs/ptyioctl.so preloaded to open the pty.
 """
 import argparse
 import os
@@ -66,6 +68,8 @@ class Controller:
             return "FF#" if motor.half else "00#"
         if name == "GD":
             return "%02X#" % motor.speed
+        if name == "GB":
+            return "%02X#" % self.brightness
         if name == "SN":
             motor.target = int(value, 16)
         elif name == "FG":
@@ -97,6 +101,7 @@ def main():
     parser.add_argument("port", nargs="?", default="/dev/ttyUSB0")
     parser.add_argument("--temperature", type=float, default=20.5, help="degrees C")
     parser.add_argument("--rate", type=float, default=50, help="steps a second")
+    parser.add_argument("--baud", type=float, default=9600, help="bits a second of the serial line")
     args = parser.parse_args()
 
     master, slave = pty.openpty()
@@ -127,6 +132,7 @@ def main():
                 except ValueError:
                     reply = None
                 if reply:
+                    time.sleep((len(command) + 2 + len(reply)) * 10 / args.baud)
                     os.write(master, reply.encode("ascii"))
                 print(":%s# %s-> %s" % (command, "reply %s " % reply if reply else "", controller.state()),
                       flush=True)
