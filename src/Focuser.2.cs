@@ -56,7 +56,7 @@ namespace RalriFen
 
                 try
                 {
-                    if (Conversions.ToDouble(SelectedSerial.ReadTo("#")) != 0.0)
+                    if (int.Parse(SelectedSerial.ReadTo("#"), System.Globalization.NumberStyles.HexNumber) != 0)
                     {
                         SerialListBox.Items.Add(port);
                         ValidCount += 1;
@@ -381,6 +381,7 @@ namespace RalriFen
                 System.Threading.Thread.Sleep(10);
 
                 TransmitString(":GB#");
+                ReceiveString();
 
                 TransmitString(":GH#");
                 if (int.Parse(ReceiveString(), System.Globalization.NumberStyles.HexNumber)  == 255)
@@ -417,6 +418,7 @@ namespace RalriFen
                 }
                 catch(Exception ex)
                 {
+                    return;
                 }
 
                 if (NewPosition < 0)
@@ -452,6 +454,7 @@ namespace RalriFen
                 }
                 catch(Exception ex)
                 {
+                    return;
                 }
 
                 if (NewPosition < 0)
@@ -694,12 +697,13 @@ namespace RalriFen
 
                             i += 1;
                         }
-                        catch(Microsoft.VisualBasic.FileIO.MalformedLineException ex)
+                        catch(Exception ex)
                         {
                             Interaction.MsgBox("Line " + ex.Message + "is not valid and will be skipped.");
                         }
                     }
                 }
+                fileReader.Close();
             }
 
             UpdateButtonText();

@@ -10,9 +10,13 @@ namespace RalriFen.Tests
     public class ErrorPathTests : Harness
     {
         [Fact]
-        public void Goto_NegativeValueIsRefusedAndNothingSent()
+        public void Goto_NegativeOrNonNumericValueIsRefusedAndNothingSent()
         {
             Connect();
+            Get<TextBox>("GotoText1").Text = "12x";
+            Click("Goto1");
+            Get<TextBox>("GotoText2").Text = "";
+            Click("Goto2");
             Get<TextBox>("GotoText1").Text = "-5";
             Answering(() => Click("Goto1"));
             Get<TextBox>("GotoText2").Text = "-7";

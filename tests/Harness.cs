@@ -12,8 +12,9 @@ using Xunit;
 
 namespace RalriFen.Tests
 {
-    // Each test gets a fresh stand-in controller (stubs/controller.py) on /dev/ttyUSB0
-    // and the program's window, created and shown as Program does it.
+    // Each test gets a fresh stand-in controller (stubs/controller.py) on /dev/ttyUSB0, at 21.5 C
+    // (its temperature reply, 002B, has a hex letter), and the program's window, created and
+    // shown as Program does it.
     public abstract class Harness : IDisposable
     {
         protected const string Port = "/dev/ttyUSB0";
@@ -29,7 +30,7 @@ namespace RalriFen.Tests
             while (!File.Exists(Path.Combine(root, "stubs", "controller.py")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             controller = new Process();
-            controller.StartInfo = new ProcessStartInfo("python3", "-u " + Path.Combine(root, "stubs", "controller.py") + " " + Port)
+            controller.StartInfo = new ProcessStartInfo("python3", "-u " + Path.Combine(root, "stubs", "controller.py") + " --temperature 21.5 " + Port)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true

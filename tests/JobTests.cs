@@ -33,6 +33,7 @@ namespace RalriFen.Tests
         {
             Connect();
             Assert.Equal(new[] { ":C#", ":GB#", ":GH#", ":GD#" }, Received.Take(4));
+            Assert.Contains(":GB# 00 :GH# 00 :GD# 02 ", Get<TextBox>("SerialDataBox").Text);
             Assert.Equal("DISCONNECT", Get<Button>("connect_button").Text);
             Click("connect_button");
             Assert.Equal("CONNECT", Get<Button>("connect_button").Text);
@@ -44,7 +45,7 @@ namespace RalriFen.Tests
         public void Poll_ShowsTemperatureAndPositions()
         {
             Connect();
-            Assert.Equal("20.5 C", Get<TextBox>("TempText").Text);
+            Assert.Equal("21.5 C", Get<TextBox>("TempText").Text);
             Assert.Equal("0", Get<TextBox>("TextBox1").Text);
             Assert.Equal("0", Get<TextBox>("TextBox2").Text);
             Assert.Contains(":2GI#", Received);
