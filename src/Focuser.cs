@@ -33,8 +33,6 @@ namespace RalriFen
             ValidCount = 0;
             foreach (string port in ports)
             {
-                bool IsOpen = false;
-
                 // Close port to make sure we can open it
                 SelectedSerial.Close();
 
@@ -264,8 +262,8 @@ namespace RalriFen
             {
                 SelectedSerial.DiscardInBuffer();
                 SelectedSerial.DiscardOutBuffer();
-                SelectedSerial.Write(StringData.ToString());
-                SerialDataBox.AppendText(StringData.ToString() + " ");
+                SelectedSerial.Write(StringData);
+                SerialDataBox.AppendText(StringData + " ");
 
             }
             catch(Exception ex)
@@ -361,16 +359,14 @@ namespace RalriFen
 
         private void connect_button_Click(object sender, EventArgs e)
         {
-            Exception ex;
             if (!SelectedSerial.IsOpen)
             {
                 try
                 {
                     SelectedSerial.Open();
                 }
-                catch(Exception ex1)
+                catch(Exception ex)
                 {
-                    ex = ex1;
                     Interaction.MsgBox(ex.Message);
                 }
 
@@ -505,7 +501,7 @@ namespace RalriFen
 
                 TransmitString(":GI#");
                 SerialRxString = ReceiveString();
-                if (uint.Parse(SerialRxString, System.Globalization.NumberStyles.HexNumber) == 0.0d)
+                if (uint.Parse(SerialRxString, System.Globalization.NumberStyles.HexNumber) == 0U)
                     IsMoving = false;
                 else
                 {
@@ -514,7 +510,7 @@ namespace RalriFen
 
                 TransmitString(":2GI#");
                 SerialRxString = ReceiveString();
-                if (uint.Parse(SerialRxString, System.Globalization.NumberStyles.HexNumber) == 0.0d)
+                if (uint.Parse(SerialRxString, System.Globalization.NumberStyles.HexNumber) == 0U)
                     IsMoving2 = false;
                 else
                 {
@@ -627,8 +623,7 @@ namespace RalriFen
         private void LightSliderBar_Scroll(object sender, EventArgs e)
         {
             TransmitString(":SB");
-            int LightValue = LightSliderBar.Value;
-            TransmitString(LightValue.ToString("X2"));
+            TransmitString(LightSliderBar.Value.ToString("X2"));
             TransmitString("#");
         }
 
@@ -665,9 +660,7 @@ namespace RalriFen
 
         protected void FileLoadButton_Click(object sender, EventArgs e)
         {
-            int linecnt;
             int i = 0;
-            linecnt = 0;
             string[] fields;
             if (OpenFileDialog.ShowDialog() == DialogResult.OK)
             {
@@ -678,29 +671,26 @@ namespace RalriFen
                 fileReader.Delimiters = new[] { " " };
                 while (!fileReader.EndOfData)
                 {
+                    try
                     {
-                        var withBlock = fileReader;
-                        try
-                        {
-                            fields = withBlock.ReadFields();
+                        fields = fileReader.ReadFields();
 
-                            if (i < 8)
-                            {
-                                spButtonText[i] = fields[0];
-                                SetPoint[i] = Conversions.ToUInteger(fields[1]);
-                            }
-                            else
-                            {
-                                spButtonText2[i - 8] = fields[0];
-                                SetPoint2[i - 8] = Conversions.ToUInteger(fields[1]);
-                            }
-
-                            i += 1;
-                        }
-                        catch(Exception ex)
+                        if (i < 8)
                         {
-                            Interaction.MsgBox("Line " + ex.Message + "is not valid and will be skipped.");
+                            spButtonText[i] = fields[0];
+                            SetPoint[i] = Conversions.ToUInteger(fields[1]);
                         }
+                        else
+                        {
+                            spButtonText2[i - 8] = fields[0];
+                            SetPoint2[i - 8] = Conversions.ToUInteger(fields[1]);
+                        }
+
+                        i += 1;
+                    }
+                    catch(Exception ex)
+                    {
+                        Interaction.MsgBox("Line " + ex.Message + "is not valid and will be skipped.");
                     }
                 }
                 fileReader.Close();
