@@ -24,16 +24,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = timer1_Tick;
                 if (_timer1 != null)
                 {
-                    _timer1.Tick -= obj;
+                    _timer1.Tick -= timer1_Tick;
                 }
 
                 _timer1 = value;
                 if (_timer1 != null)
                 {
-                    _timer1.Tick += obj;
+                    _timer1.Tick += timer1_Tick;
                 }
             }
         }
@@ -128,16 +127,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = SendButton_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= obj;
+                    _Button1.Click -= SendButton_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += obj;
+                    _Button1.Click += SendButton_Click;
                 }
             }
         }
@@ -155,16 +153,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = FileSaveButton_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= obj;
+                    _Button3.Click -= FileSaveButton_Click;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += obj;
+                    _Button3.Click += FileSaveButton_Click;
                 }
             }
         }
@@ -183,16 +180,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = FileLoadButton_Click;
                 if (_Button16 != null)
                 {
-                    _Button16.Click -= obj;
+                    _Button16.Click -= FileLoadButton_Click;
                 }
 
                 _Button16 = value;
                 if (_Button16 != null)
                 {
-                    _Button16.Click += obj;
+                    _Button16.Click += FileLoadButton_Click;
                 }
             }
         }
@@ -221,16 +217,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = NumericUpDown1_ValueChanged;
                 if (_NumericUpDown1 != null)
                 {
-                    _NumericUpDown1.ValueChanged -= obj;
+                    _NumericUpDown1.ValueChanged -= NumericUpDown1_ValueChanged;
                 }
 
                 _NumericUpDown1 = value;
                 if (_NumericUpDown1 != null)
                 {
-                    _NumericUpDown1.ValueChanged += obj;
+                    _NumericUpDown1.ValueChanged += NumericUpDown1_ValueChanged;
                 }
             }
         }
@@ -249,16 +244,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = NumericUpDown2_ValueChanged;
                 if (_NumericUpDown2 != null)
                 {
-                    _NumericUpDown2.ValueChanged -= obj;
+                    _NumericUpDown2.ValueChanged -= NumericUpDown2_ValueChanged;
                 }
 
                 _NumericUpDown2 = value;
                 if (_NumericUpDown2 != null)
                 {
-                    _NumericUpDown2.ValueChanged += obj;
+                    _NumericUpDown2.ValueChanged += NumericUpDown2_ValueChanged;
                 }
             }
         }
@@ -277,16 +271,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = NumericUpDown3_ValueChanged;
                 if (_NumericUpDown3 != null)
                 {
-                    _NumericUpDown3.ValueChanged -= obj;
+                    _NumericUpDown3.ValueChanged -= NumericUpDown3_ValueChanged;
                 }
 
                 _NumericUpDown3 = value;
                 if (_NumericUpDown3 != null)
                 {
-                    _NumericUpDown3.ValueChanged += obj;
+                    _NumericUpDown3.ValueChanged += NumericUpDown3_ValueChanged;
                 }
             }
         }
@@ -311,16 +304,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton7_CheckedChanged;
                 if (_RadioButton7 != null)
                 {
-                    _RadioButton7.CheckedChanged -= obj;
+                    _RadioButton7.CheckedChanged -= RadioButton7_CheckedChanged;
                 }
 
                 _RadioButton7 = value;
                 if (_RadioButton7 != null)
                 {
-                    _RadioButton7.CheckedChanged += obj;
+                    _RadioButton7.CheckedChanged += RadioButton7_CheckedChanged;
                 }
             }
         }
@@ -339,16 +331,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton6_CheckedChanged;
                 if (_RadioButton6 != null)
                 {
-                    _RadioButton6.CheckedChanged -= obj;
+                    _RadioButton6.CheckedChanged -= RadioButton6_CheckedChanged;
                 }
 
                 _RadioButton6 = value;
                 if (_RadioButton6 != null)
                 {
-                    _RadioButton6.CheckedChanged += obj;
+                    _RadioButton6.CheckedChanged += RadioButton6_CheckedChanged;
                 }
             }
         }
@@ -367,16 +358,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton5_CheckedChanged;
                 if (_RadioButton5 != null)
                 {
-                    _RadioButton5.CheckedChanged -= obj;
+                    _RadioButton5.CheckedChanged -= RadioButton5_CheckedChanged;
                 }
 
                 _RadioButton5 = value;
                 if (_RadioButton5 != null)
                 {
-                    _RadioButton5.CheckedChanged += obj;
+                    _RadioButton5.CheckedChanged += RadioButton5_CheckedChanged;
                 }
             }
         }
@@ -395,16 +385,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton2_CheckedChanged;
                 if (_RadioButton2 != null)
                 {
-                    _RadioButton2.CheckedChanged -= obj;
+                    _RadioButton2.CheckedChanged -= RadioButton2_CheckedChanged;
                 }
 
                 _RadioButton2 = value;
                 if (_RadioButton2 != null)
                 {
-                    _RadioButton2.CheckedChanged += obj;
+                    _RadioButton2.CheckedChanged += RadioButton2_CheckedChanged;
                 }
             }
         }
@@ -423,16 +412,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton1_CheckedChanged;
                 if (_RadioButton1 != null)
                 {
-                    _RadioButton1.CheckedChanged -= obj;
+                    _RadioButton1.CheckedChanged -= RadioButton1_CheckedChanged;
                 }
 
                 _RadioButton1 = value;
                 if (_RadioButton1 != null)
                 {
-                    _RadioButton1.CheckedChanged += obj;
+                    _RadioButton1.CheckedChanged += RadioButton1_CheckedChanged;
                 }
             }
         }
@@ -455,16 +443,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton3_CheckedChanged;
                 if (_RadioButton3 != null)
                 {
-                    _RadioButton3.CheckedChanged -= obj;
+                    _RadioButton3.CheckedChanged -= RadioButton3_CheckedChanged;
                 }
 
                 _RadioButton3 = value;
                 if (_RadioButton3 != null)
                 {
-                    _RadioButton3.CheckedChanged += obj;
+                    _RadioButton3.CheckedChanged += RadioButton3_CheckedChanged;
                 }
             }
         }
@@ -483,16 +470,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton4_CheckedChanged;
                 if (_RadioButton4 != null)
                 {
-                    _RadioButton4.CheckedChanged -= obj;
+                    _RadioButton4.CheckedChanged -= RadioButton4_CheckedChanged;
                 }
 
                 _RadioButton4 = value;
                 if (_RadioButton4 != null)
                 {
-                    _RadioButton4.CheckedChanged += obj;
+                    _RadioButton4.CheckedChanged += RadioButton4_CheckedChanged;
                 }
             }
         }
@@ -521,16 +507,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton8_CheckedChanged;
                 if (_RadioButton8 != null)
                 {
-                    _RadioButton8.CheckedChanged -= obj;
+                    _RadioButton8.CheckedChanged -= RadioButton8_CheckedChanged;
                 }
 
                 _RadioButton8 = value;
                 if (_RadioButton8 != null)
                 {
-                    _RadioButton8.CheckedChanged += obj;
+                    _RadioButton8.CheckedChanged += RadioButton8_CheckedChanged;
                 }
             }
         }
@@ -549,16 +534,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton9_CheckedChanged;
                 if (_RadioButton9 != null)
                 {
-                    _RadioButton9.CheckedChanged -= obj;
+                    _RadioButton9.CheckedChanged -= RadioButton9_CheckedChanged;
                 }
 
                 _RadioButton9 = value;
                 if (_RadioButton9 != null)
                 {
-                    _RadioButton9.CheckedChanged += obj;
+                    _RadioButton9.CheckedChanged += RadioButton9_CheckedChanged;
                 }
             }
         }
@@ -577,16 +561,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton10_CheckedChanged;
                 if (_RadioButton10 != null)
                 {
-                    _RadioButton10.CheckedChanged -= obj;
+                    _RadioButton10.CheckedChanged -= RadioButton10_CheckedChanged;
                 }
 
                 _RadioButton10 = value;
                 if (_RadioButton10 != null)
                 {
-                    _RadioButton10.CheckedChanged += obj;
+                    _RadioButton10.CheckedChanged += RadioButton10_CheckedChanged;
                 }
             }
         }
@@ -605,16 +588,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton11_CheckedChanged;
                 if (_RadioButton11 != null)
                 {
-                    _RadioButton11.CheckedChanged -= obj;
+                    _RadioButton11.CheckedChanged -= RadioButton11_CheckedChanged;
                 }
 
                 _RadioButton11 = value;
                 if (_RadioButton11 != null)
                 {
-                    _RadioButton11.CheckedChanged += obj;
+                    _RadioButton11.CheckedChanged += RadioButton11_CheckedChanged;
                 }
             }
         }
@@ -633,16 +615,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton12_CheckedChanged;
                 if (_RadioButton12 != null)
                 {
-                    _RadioButton12.CheckedChanged -= obj;
+                    _RadioButton12.CheckedChanged -= RadioButton12_CheckedChanged;
                 }
 
                 _RadioButton12 = value;
                 if (_RadioButton12 != null)
                 {
-                    _RadioButton12.CheckedChanged += obj;
+                    _RadioButton12.CheckedChanged += RadioButton12_CheckedChanged;
                 }
             }
         }
@@ -665,16 +646,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton13_CheckedChanged;
                 if (_RadioButton13 != null)
                 {
-                    _RadioButton13.CheckedChanged -= obj;
+                    _RadioButton13.CheckedChanged -= RadioButton13_CheckedChanged;
                 }
 
                 _RadioButton13 = value;
                 if (_RadioButton13 != null)
                 {
-                    _RadioButton13.CheckedChanged += obj;
+                    _RadioButton13.CheckedChanged += RadioButton13_CheckedChanged;
                 }
             }
         }
@@ -693,16 +673,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = RadioButton14_CheckedChanged;
                 if (_RadioButton14 != null)
                 {
-                    _RadioButton14.CheckedChanged -= obj;
+                    _RadioButton14.CheckedChanged -= RadioButton14_CheckedChanged;
                 }
 
                 _RadioButton14 = value;
                 if (_RadioButton14 != null)
                 {
-                    _RadioButton14.CheckedChanged += obj;
+                    _RadioButton14.CheckedChanged += RadioButton14_CheckedChanged;
                 }
             }
         }
@@ -751,16 +730,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = connect_button_Click;
                 if (_connect_button != null)
                 {
-                    _connect_button.Click -= obj;
+                    _connect_button.Click -= connect_button_Click;
                 }
 
                 _connect_button = value;
                 if (_connect_button != null)
                 {
-                    _connect_button.Click += obj;
+                    _connect_button.Click += connect_button_Click;
                 }
             }
         }
@@ -779,16 +757,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = SerialListBox_SelectedIndexChanged;
                 if (_SerialListBox != null)
                 {
-                    _SerialListBox.SelectedIndexChanged -= obj;
+                    _SerialListBox.SelectedIndexChanged -= SerialListBox_SelectedIndexChanged;
                 }
 
                 _SerialListBox = value;
                 if (_SerialListBox != null)
                 {
-                    _SerialListBox.SelectedIndexChanged += obj;
+                    _SerialListBox.SelectedIndexChanged += SerialListBox_SelectedIndexChanged;
                 }
             }
         }
@@ -807,16 +784,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = StopButton_Click;
                 if (_StopButton != null)
                 {
-                    _StopButton.Click -= obj;
+                    _StopButton.Click -= StopButton_Click;
                 }
 
                 _StopButton = value;
                 if (_StopButton != null)
                 {
-                    _StopButton.Click += obj;
+                    _StopButton.Click += StopButton_Click;
                 }
             }
         }
@@ -839,16 +815,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ghostBox1_CheckedChanged;
                 if (_ghostBox1 != null)
                 {
-                    _ghostBox1.CheckedChanged -= obj;
+                    _ghostBox1.CheckedChanged -= ghostBox1_CheckedChanged;
                 }
 
                 _ghostBox1 = value;
                 if (_ghostBox1 != null)
                 {
-                    _ghostBox1.CheckedChanged += obj;
+                    _ghostBox1.CheckedChanged += ghostBox1_CheckedChanged;
                 }
             }
         }
@@ -867,16 +842,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = topBox1_CheckedChanged;
                 if (_topBox1 != null)
                 {
-                    _topBox1.CheckedChanged -= obj;
+                    _topBox1.CheckedChanged -= topBox1_CheckedChanged;
                 }
 
                 _topBox1 = value;
                 if (_topBox1 != null)
                 {
-                    _topBox1.CheckedChanged += obj;
+                    _topBox1.CheckedChanged += topBox1_CheckedChanged;
                 }
             }
         }
@@ -899,16 +873,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = SetPoint8Btn_Click;
                 if (_SetPoint8Btn != null)
                 {
-                    _SetPoint8Btn.Click -= obj;
+                    _SetPoint8Btn.Click -= SetPoint8Btn_Click;
                 }
 
                 _SetPoint8Btn = value;
                 if (_SetPoint8Btn != null)
                 {
-                    _SetPoint8Btn.Click += obj;
+                    _SetPoint8Btn.Click += SetPoint8Btn_Click;
                 }
             }
         }
@@ -929,16 +902,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = LightSliderBar_Scroll;
                 if (_LightSliderBar != null)
                 {
-                    _LightSliderBar.Scroll -= obj;
+                    _LightSliderBar.Scroll -= LightSliderBar_Scroll;
                 }
 
                 _LightSliderBar = value;
                 if (_LightSliderBar != null)
                 {
-                    _LightSliderBar.Scroll += obj;
+                    _LightSliderBar.Scroll += LightSliderBar_Scroll;
                 }
             }
         }
@@ -957,16 +929,15 @@ namespace RalriFen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Help_Clicked;
                 if (_HelpButton1 != null)
                 {
-                    _HelpButton1.Click -= obj;
+                    _HelpButton1.Click -= Help_Clicked;
                 }
 
                 _HelpButton1 = value;
                 if (_HelpButton1 != null)
                 {
-                    _HelpButton1.Click += obj;
+                    _HelpButton1.Click += Help_Clicked;
                 }
             }
         }
