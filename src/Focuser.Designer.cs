@@ -113,82 +113,82 @@ namespace RalriFen
             }
         }
 
-        private System.Windows.Forms.Button _Button1;
+        private System.Windows.Forms.Button _SendButton;
 
-        private System.Windows.Forms.Button Button1
+        private System.Windows.Forms.Button SendButton
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _Button1;
+                return _SendButton;
             }
 
             [DebuggerNonUserCode()]
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_Button1 != null)
+                if (_SendButton != null)
                 {
-                    _Button1.Click -= SendButton_Click;
+                    _SendButton.Click -= SendButton_Click;
                 }
 
-                _Button1 = value;
-                if (_Button1 != null)
+                _SendButton = value;
+                if (_SendButton != null)
                 {
-                    _Button1.Click += SendButton_Click;
+                    _SendButton.Click += SendButton_Click;
                 }
             }
         }
-                private System.Windows.Forms.Button _Button3;
+                private System.Windows.Forms.Button _FileSaveButton;
 
-        private System.Windows.Forms.Button Button3
+        private System.Windows.Forms.Button FileSaveButton
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _Button3;
+                return _FileSaveButton;
             }
 
             [DebuggerNonUserCode()]
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_Button3 != null)
+                if (_FileSaveButton != null)
                 {
-                    _Button3.Click -= FileSaveButton_Click;
+                    _FileSaveButton.Click -= FileSaveButton_Click;
                 }
 
-                _Button3 = value;
-                if (_Button3 != null)
+                _FileSaveButton = value;
+                if (_FileSaveButton != null)
                 {
-                    _Button3.Click += FileSaveButton_Click;
+                    _FileSaveButton.Click += FileSaveButton_Click;
                 }
             }
         }
 
-        private System.Windows.Forms.Button _Button16;
+        private System.Windows.Forms.Button _FileLoadButton;
 
-        private System.Windows.Forms.Button Button16
+        private System.Windows.Forms.Button FileLoadButton
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _Button16;
+                return _FileLoadButton;
             }
 
             [DebuggerNonUserCode()]
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_Button16 != null)
+                if (_FileLoadButton != null)
                 {
-                    _Button16.Click -= FileLoadButton_Click;
+                    _FileLoadButton.Click -= FileLoadButton_Click;
                 }
 
-                _Button16 = value;
-                if (_Button16 != null)
+                _FileLoadButton = value;
+                if (_FileLoadButton != null)
                 {
-                    _Button16.Click += FileLoadButton_Click;
+                    _FileLoadButton.Click += FileLoadButton_Click;
                 }
             }
         }
@@ -1070,8 +1070,8 @@ namespace RalriFen
             Put(Panel6, NumericUpDown7 = new NumericUpDown(), "NumericUpDown7", "", 0, 0, 60);
             Put(TabPage2, Label10 = new Label(), "Label10", "Set points file", 10, 300, 200);
             Put(TabPage2, TableLayoutPanel2 = new TableLayoutPanel() { ColumnCount = 2 }, "TableLayoutPanel2", "", 10, 320, 170, 30);
-            Put(TableLayoutPanel2, Button3 = new Button(), "Button3", "Save", 0, 0);
-            Put(TableLayoutPanel2, Button16 = new Button(), "Button16", "Load", 0, 0);
+            Put(TableLayoutPanel2, FileSaveButton = new Button(), "FileSaveButton", "Save", 0, 0);
+            Put(TableLayoutPanel2, FileLoadButton = new Button(), "FileLoadButton", "Load", 0, 0);
 
             Put(TabPage2, Label13 = new Label(), "Label13", "Lights", 400, 10, 200);
             Put(TabPage2, Label3 = new Label(), "Label3", "Red", 400, 37, 65);
@@ -1084,7 +1084,7 @@ namespace RalriFen
             Put(TabPage2, LightSliderBar = new TrackBar() { Maximum = 255, TickFrequency = 16 }, "LightSliderBar", "", 470, 122, 290, 45);
             Put(TabPage2, Label8 = new Label(), "Label8", "Terminal", 400, 183, 65);
             Put(TabPage2, ParamBox = new TextBox(), "ParamBox", "", 470, 180, 200);
-            Put(TabPage2, Button1 = new Button(), "Button1", "Send", 680, 179);
+            Put(TabPage2, SendButton = new Button(), "SendButton", "Send", 680, 179);
             Put(TabPage2, SerialDataBox = new TextBox() { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical }, "SerialDataBox", "", 400, 210, 360, 250);
 
             Load += Focuser_Load;

@@ -52,7 +52,7 @@ namespace RalriFen.Tests
             var file = Path.Combine(Path.GetTempPath(), "setpoints-" + Guid.NewGuid() + ".txt");
             File.WriteAllText(file, "Near 150\r\n\"Far\"x 9\r\nMid 300\r\n");
             ShowTab(1);
-            Answering(() => Click("Button16"), file);
+            Answering(() => Click("FileLoadButton"), file);
             File.Delete(file);
             Assert.Equal(2, Messages.Count);
             Assert.Contains("is not valid and will be skipped.", Messages[1]);

@@ -136,7 +136,7 @@ namespace RalriFen.Tests
             Get<CheckBox>("StoreButton").Checked = true;
             Click("SetPoint1Btn");
             ShowTab(1);
-            Answering(() => Click("Button3"), file);
+            Answering(() => Click("FileSaveButton"), file);
             Assert.Equal(16, File.ReadAllLines(file).Length);
             ShowTab(0);
             Click("button_zero");
@@ -145,7 +145,7 @@ namespace RalriFen.Tests
             Click("SetPoint1Btn");
             Assert.Equal("SP1", Get<Button>("SetPoint1Btn").Text);
             ShowTab(1);
-            Answering(() => Click("Button16"), file);
+            Answering(() => Click("FileLoadButton"), file);
             Assert.Equal(new[] { file }, Messages);
             Assert.Equal("10", Get<Button>("SetPoint1Btn").Text);
             Assert.Equal("SP2", Get<Button>("SetPoint2Btn").Text);
@@ -191,7 +191,7 @@ namespace RalriFen.Tests
             Connect();
             ShowTab(1);
             Get<TextBox>("ParamBox").Text = "SP0123";
-            Click("Button1");
+            Click("SendButton");
             Assert.Contains(":SP0123#", Received);
             Assert.True(PumpUntil(() => Get<TextBox>("TextBox1").Text == "291"));
             Assert.Contains(":SP0123# ", Get<TextBox>("SerialDataBox").Text);
