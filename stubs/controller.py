@@ -3,7 +3,7 @@
 
 Opens a pseudo-terminal, links its slave at PORT (default /dev/ttyUSB0, which
 Mono's SerialPort.GetPortNames lists) and plays a controller with two focusers
-in the text protocol of ../shared/PLAN.md: commands ':...#', focuser 2 with a
+in the controller's text protocol: commands ':...#', focuser 2 with a
 '2' after the colon, replies in hex ending with '#'. A focuser moves toward its
 target at --rate steps a second. Each command is printed on one line with the
 state after it. A reply comes once the command and the reply would have

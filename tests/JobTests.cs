@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RalriFen.Tests
 {
-    // One test a job of ../shared/PLAN.md, through the window and the stand-in controller.
+    // One test a job of the program, through the window and the stand-in controller.
     public class JobTests : Harness
     {
         [Fact]
